@@ -54,14 +54,14 @@ namespace NumMagicCube
 
         private void limitKeyPress(KeyPressEventArgs e)
         {
-            // Enter submits at once. Because 13 is not a digit, the next check also swallows it,
+            // Enter submits at once. Because Enter is not a digit, the next check also swallows it,
             // so it never reaches the box.
-            if (e.KeyChar == 13)
+            if (e.KeyChar == (char)Keys.Enter)
             {
                 Ok_btn_Click(null, null);
             }
-            // Character 8 is Backspace, let through so a digit can be erased.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != 8)
+            // Backspace is let through so a digit can be erased.
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != (char)Keys.Back)
             {
                 e.Handled = true;
             }

@@ -49,9 +49,9 @@ namespace NumMagicCube
 
         private void limitKeyPress(ref KeyPressEventArgs e)
         {
-            // Digits, the ';' separator and Backspace (8) pass, and every other key is dropped.
+            // Digits, the ';' separator and Backspace pass, and every other key is dropped.
             // The two location boxes have no such filter.
-            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ';' && e.KeyChar != 8)
+            if ((e.KeyChar < '0' || e.KeyChar > '9') && e.KeyChar != ';' && e.KeyChar != (char)Keys.Back)
                 e.Handled = true;
         }
 
