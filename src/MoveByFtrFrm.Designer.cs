@@ -19,7 +19,7 @@ namespace NumMagicCube
         private TextBox Num_txt8;
         private TextBox Num_txt9;
         private TextBox Num_txt10;
-        private Label Lable3;
+        private Label label3;
         private Button Ok_btn;
         private Button Cancel_btn;
 
@@ -46,7 +46,7 @@ namespace NumMagicCube
             this.Num_txt8 = new TextBox();
             this.Num_txt9 = new TextBox();
             this.Num_txt10 = new TextBox();
-            this.Lable3 = new Label();
+            this.label3 = new Label();
             this.Ok_btn = new Button();
             this.Cancel_btn = new Button();
             this.SuspendLayout();
@@ -171,15 +171,15 @@ namespace NumMagicCube
             this.Num_txt10.TabIndex = 11;
             this.Num_txt10.KeyPress += new KeyPressEventHandler(this.Num_txt10_KeyPress);
             // 
-            // Lable3
+            // label3
             // 
-            this.Lable3.AutoSize = true;
-            this.Lable3.Location = new Point(16, 111);
-            this.Lable3.Margin = new Padding(4, 0, 4, 0);
-            this.Lable3.Name = "Lable3";
-            this.Lable3.Size = new Size(196, 15);
-            this.Lable3.TabIndex = 12;
-            this.Lable3.Text = "说明(具体用代码写,方便点)";
+            this.label3.AutoSize = true;
+            this.label3.Location = new Point(16, 111);
+            this.label3.Margin = new Padding(4, 0, 4, 0);
+            this.label3.Name = "label3";
+            this.label3.Size = new Size(196, 15);
+            this.label3.TabIndex = 12;
+            this.label3.Text = "说明(具体用代码写,方便点)";
             // 
             // Ok_btn
             // 
@@ -210,7 +210,7 @@ namespace NumMagicCube
             this.ClientSize = new Size(467, 258);
             this.Controls.Add(this.Cancel_btn);
             this.Controls.Add(this.Ok_btn);
-            this.Controls.Add(this.Lable3);
+            this.Controls.Add(this.label3);
             this.Controls.Add(this.Num_txt10);
             this.Controls.Add(this.Num_txt9);
             this.Controls.Add(this.Num_txt8);

@@ -24,7 +24,7 @@ namespace NumMagicCube
 
         private void MoveByFtrFrm_Load(object sender, EventArgs e)
         {
-            Lable3.Text = "注:在需要设定位上设定号码数值,如某位不控制请保留为空\n如某位为空,这表示该位不作控制,可为任意值.\n";
+            label3.Text = "注:在需要设定位上设定号码数值,如某位不控制请保留为空\n如某位为空,这表示该位不作控制,可为任意值.\n";
         }
 
         private void Ok_btn_Click(object sender, EventArgs e)
