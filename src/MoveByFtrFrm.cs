@@ -32,8 +32,8 @@ namespace NumMagicCube
             // Box order matters: box i supplies the character at position i+1 of the number, after
             // the fixed leading 1.
             string[] arr = new string[] { Num_txt1.Text, Num_txt2.Text, Num_txt3.Text, Num_txt4.Text, Num_txt5.Text, Num_txt6.Text, Num_txt7.Text, Num_txt8.Text, Num_txt9.Text, Num_txt10.Text };
-            StringBuilder sql = new StringBuilder();
-            sql.Append("^1");
+            StringBuilder patternBuilder = new StringBuilder();
+            patternBuilder.Append("^1");
             foreach (string str in arr)
             {
                 // An empty or non-digit box becomes the class [0-9]. For example, if boxes 1 and 2
@@ -41,14 +41,14 @@ namespace NumMagicCube
                 // [0-9]. That covers eleven positions, anchored only at the start.
                 if (str.Length > 0 && str[0] >= '0' && str[0] <= '9')
                 {
-                    sql.Append(str);
+                    patternBuilder.Append(str);
                 }
                 else
                 {
-                    sql.Append("[0-9]");
+                    patternBuilder.Append("[0-9]");
                 }
             }
-            pattern = sql.ToString();
+            pattern = patternBuilder.ToString();
             DialogResult = DialogResult.OK;
         }
 
